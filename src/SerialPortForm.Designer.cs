@@ -469,6 +469,7 @@ namespace NRF0
             this.LumaNumerictrackBar.TabIndex = 34;
             this.LumaNumerictrackBar.Text = "uiTrackBar1";
             this.LumaNumerictrackBar.ValueChanged += new System.EventHandler(this.LumaNumerictrackBar_ValueChanged);
+            this.LumaNumerictrackBar.MouseHover += new System.EventHandler(this.LumaNumerictrackBar_MouseHover);
             // 
             // crUpDown
             // 
