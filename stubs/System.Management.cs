@@ -69,8 +69,7 @@ namespace System.Management
                     }
                     catch (Exception)
                     {
-                        // Mono's registry fails a read while another process deletes the key;
-                        // the next look sees the change.
+                        // A key deleted while it was read: the next look sees the change.
                         continue;
                     }
                     IEnumerable<string> changed = query.EventClassName == "__InstanceCreationEvent" ? now.Except(seen) : seen.Except(now);
@@ -101,21 +100,22 @@ namespace System.Management
             running = false;
         }
 
+        /// <summary>
+        /// Mono's registry closes a key for every holder of the same name when one closes it, so
+        /// the watcher leaves its keys open and takes a key that vanished as a failed read.
+        /// </summary>
         static List<string> Instances()
         {
             List<string> instances = new List<string>();
-            using (RegistryKey usbKey = Registry.LocalMachine.OpenSubKey(@"SYSTEM\CurrentControlSet\Enum\USB"))
+            RegistryKey usbKey = Registry.LocalMachine.OpenSubKey(@"SYSTEM\CurrentControlSet\Enum\USB");
+            foreach (string device in usbKey == null ? new string[0] : usbKey.GetSubKeyNames())
             {
-                foreach (string device in usbKey == null ? new string[0] : usbKey.GetSubKeyNames())
+                RegistryKey deviceKey = usbKey.OpenSubKey(device);
+                if (deviceKey == null)
                 {
-                    using (RegistryKey deviceKey = usbKey.OpenSubKey(device))
-                    {
-                        if (deviceKey != null)
-                        {
-                            instances.AddRange(deviceKey.GetSubKeyNames().Select(instance => device + "\\" + instance));
-                        }
-                    }
+                    throw new InvalidOperationException("The key " + device + " went while it was read.");
                 }
+                instances.AddRange(deviceKey.GetSubKeyNames().Select(instance => device + "\\" + instance));
             }
             return instances;
         }

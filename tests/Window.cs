@@ -21,10 +21,14 @@ namespace NRF0.Tests
 
         public static readonly List<String> Boxes = new List<String>();
 
+        /// <summary>
+        /// The folder that holds Mono's registry for the tests and the device stand-ins they start.
+        /// </summary>
+        public static readonly String Registry = Path.Combine(Path.GetTempPath(), "nrf0-tests-" + Guid.NewGuid().ToString("N"));
+
         static Window()
         {
-            String registry = Path.Combine(Path.GetTempPath(), "nrf0-tests-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", registry);
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Registry);
             Timer closer = new Timer { Interval = 100 };
             closer.Tick += (sender, e) =>
             {
@@ -39,7 +43,7 @@ namespace NRF0.Tests
 
         public static void Plug(String device, String instance, String portName)
         {
-            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(Usb + "\\" + device + "\\" + instance + @"\Device Parameters"))
+            using (RegistryKey key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(Usb + "\\" + device + "\\" + instance + @"\Device Parameters"))
             {
                 key.SetValue("PortName", portName);
             }
@@ -47,7 +51,7 @@ namespace NRF0.Tests
 
         public static void Unplug(String device)
         {
-            Registry.LocalMachine.DeleteSubKeyTree(Usb + "\\" + device, false);
+            Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(Usb + "\\" + device, false);
         }
 
         public static T Show<T>(T form) where T : Form
