@@ -177,6 +177,29 @@ namespace System.IO.Ports
             }
         }
 
+        /// <summary>
+        /// Waits up to ReadTimeout milliseconds for a line ending in "\n", and gives it without it.
+        /// </summary>
+        public string ReadLine()
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ReadTimeout);
+            lock (input)
+            {
+                int newline;
+                while ((newline = input.IndexOf((byte)'\n')) < 0)
+                {
+                    TimeSpan left = end - DateTime.Now;
+                    if (left <= TimeSpan.Zero || !Monitor.Wait(input, left))
+                    {
+                        throw new TimeoutException("The operation has timed out.");
+                    }
+                }
+                string line = Encoding.ASCII.GetString(input.GetRange(0, newline).ToArray());
+                input.RemoveRange(0, newline + 1);
+                return line;
+            }
+        }
+
         public void WriteLine(string text)
         {
             if (fd < 0)

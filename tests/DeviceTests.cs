@@ -149,7 +149,7 @@ namespace NRF0.Tests
             Get<Button>("btnSaveConfig").PerformClick();
 
             Assert.True(device.Got(from, "S#"));
-            Assert.Equal(new[] { "Success" }, Window.Boxes);
+            Assert.Equal(new[] { "Success: Save Success!" }, Window.Boxes);
         }
 
         [Fact]
@@ -176,6 +176,19 @@ namespace NRF0.Tests
             Assert.Equal("The 2x device Disconnected.", Status());
             Assert.True(Groups(false));
             Assert.True(Get<Button>("btnOpen").Enabled);
+            Assert.Equal(new[] { device.Port }, Get<ComboBox>("serialNameComboBox").Items.Cast<String>());
+        }
+
+        [Fact]
+        public void UpdateFirmwareClosesThePortAndClosingItsWindowListsThePortAgain()
+        {
+            Open();
+
+            Get<ToolStripMenuItem>("bootloaderToolStripMenuItem").PerformClick();
+
+            Assert.False(PortOpen());
+            Assert.Empty(Get<ComboBox>("serialNameComboBox").Items);
+            Application.OpenForms.OfType<Bootloader>().Single().Close();
             Assert.Equal(new[] { device.Port }, Get<ComboBox>("serialNameComboBox").Items.Cast<String>());
         }
 

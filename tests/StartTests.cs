@@ -36,7 +36,7 @@ namespace NRF0.Tests
 
             Window.Boxes.Clear();
             Window.Get<Button>(form, "btnOpen").PerformClick();
-            Assert.Equal(new[] { "Error" }, Window.Boxes);
+            Assert.StartsWith("Error: ", Assert.Single(Window.Boxes));
             Assert.True(Window.Get<Button>(form, "btnOpen").Enabled);
         }
 

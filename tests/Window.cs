@@ -13,7 +13,8 @@ namespace NRF0.Tests
 {
     /// <summary>
     /// Drives a real window as a user does, with a registry of the tests' own, and closes every
-    /// message box it shows, keeping its caption.
+    /// message box it shows, keeping its caption and text (Mono's message box holds the text in
+    /// msgbox_text).
     /// </summary>
     static class Window
     {
@@ -34,7 +35,7 @@ namespace NRF0.Tests
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
                 {
-                    Boxes.Add(box.Text);
+                    Boxes.Add(box.Text + ": " + box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
                     box.Close();
                 }
             };

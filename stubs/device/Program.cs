@@ -1,7 +1,8 @@
 // Stand-in for the 2x device itself. It makes a pseudo-terminal in raw mode, plugs in the way
 // Windows' USB serial driver registers a port (HKLM\SYSTEM\CurrentControlSet\Enum\USB\
 // VID_03EB&PID_2404\<instance>\Device Parameters, value PortName = the terminal's path), prints
-// each command it gets and answers as the main window expects. Enter, end of input or Ctrl+C
+// each command it gets and answers as the main window expects. It takes a firmware update as
+// Intel HEX records, one a line, answering "OK" or "ER" for each. Enter, end of input or Ctrl+C
 // unplugs it. Under Mono: mono Device.exe [start mode 0-5] [six-character firmware version]
 using System;
 using System.Linq;
@@ -58,6 +59,8 @@ namespace NRF0.Device
         const int Sent = 251;
 
         static byte[][] images;
+        static readonly byte[] flash = new byte[0x10000];
+        static int received;
         static int mode;
         static byte[] version;
         static int terminal;
@@ -146,6 +149,12 @@ namespace NRF0.Device
         static void Answer(String command)
         {
             byte[] frame = new byte[256];
+            if (command.StartsWith(":"))
+            {
+                byte[] reply = Encoding.ASCII.GetBytes(Flash(command) ? "OK\n" : "ER\n");
+                WriteTerminal(terminal, reply, (IntPtr)reply.Length);
+                return;
+            }
             if (command == "G3#")
             {
                 frame[0] = (byte)'G';
@@ -187,6 +196,49 @@ namespace NRF0.Device
                 return;
             }
             WriteTerminal(terminal, frame, (IntPtr)frame.Length);
+        }
+
+        /// <summary>
+        /// Takes one Intel HEX record, :LLAAAATT, LL data bytes and a checksum that brings the sum
+        /// of all its bytes to 0; says whether it was whole.
+        /// </summary>
+        static bool Flash(String record)
+        {
+            if (record.Length < 11 || record.Length % 2 == 0)
+            {
+                return false;
+            }
+            byte[] bytes = new byte[record.Length / 2];
+            try
+            {
+                for (int i = 0; i < bytes.Length; i++)
+                {
+                    bytes[i] = Convert.ToByte(record.Substring(1 + 2 * i, 2), 16);
+                }
+            }
+            catch (FormatException)
+            {
+                return false;
+            }
+            if (bytes.Length != bytes[0] + 5 || bytes.Sum(b => b) % 256 != 0)
+            {
+                return false;
+            }
+            if (bytes[3] == 0x00)
+            {
+                int address = bytes[1] << 8 | bytes[2];
+                for (int i = 0; i < bytes[0]; i++)
+                {
+                    flash[(address + i) & 0xFFFF] = bytes[4 + i];
+                }
+                received += bytes[0];
+            }
+            else if (bytes[3] == 0x01)
+            {
+                Console.WriteLine("Received " + received + " bytes of firmware.");
+                received = 0;
+            }
+            return true;
         }
     }
 }
