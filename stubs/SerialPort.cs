@@ -77,7 +77,13 @@ namespace System.IO.Ports
 
         public int BytesToRead
         {
-            get { lock (input) return input.Count; }
+            get
+            {
+                lock (input)
+                {
+                    return input.Count;
+                }
+            }
         }
 
         public event SerialDataReceivedEventHandler DataReceived;

@@ -54,7 +54,7 @@ namespace NRF0.Device
         static readonly int[,] RegisterOffsets = { { 0x08, 0x0B }, { 0x0A, 0x1A }, { 0x0B, 0x1D }, { 0xE3, 0x23 }, { 0x17, 0x14 }, { 0x18, 0x17 } };
 
         /// <summary>
-        /// Each byte sent in a frame of 256; a frame carries at most 251 of the image.
+        /// How many bytes of an image a frame of 256 carries: 251 at most.
         /// </summary>
         const int Sent = 251;
 
