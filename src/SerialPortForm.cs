@@ -156,11 +156,12 @@ namespace NRF0
             btnClose.Enabled = false;
             btnOpen.Enabled = true;
             toolStripStatusLabel1.Text = "The 2x device Disconnected.";
-            reLoadSerialPort();
+            // The removed device may be another one, so a port still found is listed again.
+            scanSerialPort(sender, e);
 
         }
         /// <summary>
-        /// Same steps as the EventHandler overload, for direct calls.
+        /// The EventHandler overload's steps, for direct calls, without listing the port again.
         /// </summary>
         private void closeSerialPort()
         {
@@ -208,9 +209,15 @@ namespace NRF0
         }
         private void scanSerialPort(object sender, EventArgs e)
         {
+            // An open port keeps its name and controls; closing it scans the ports again.
+            if (serialPort1.IsOpen)
+            {
+                return;
+            }
             reLoadSerialPort();
             if (serialPortName != "")
             {
+                serialNameComboBox.Items.Clear();
                 serialNameComboBox.Items.Add(serialPortName);
                 serialNameComboBox.SelectedIndex = 0;
 
@@ -734,15 +741,20 @@ namespace NRF0
                     Byte[] s1 = new Byte[2];
                     int startAddress;
 
-
+                    // The reply is handled once all of it is buffered: 14 bytes up to "#\n", the
+                    // data length at offset 14, and that many data bytes.
+                    if (bufferList.Count < 15 || bufferList.Count < 15 + bufferList[14])
+                    {
+                        break;
+                    }
 
                     // Both addresses are two ASCII hex digits, so "1A" gives 26. They are read
-                    // from this event's bytes at fixed offsets 7 and 10.
-                    Array.ConstrainedCopy(buffer, 7, s1, 0, 2);//copy Low address
+                    // from the buffered reply at fixed offsets 7 and 10.
+                    bufferList.CopyTo(7, s1, 0, 2);//copy Low address
                     string str2 = System.Text.Encoding.ASCII.GetString(s1);
                     startAddress = Convert.ToInt32(str2, 16);
 
-                    Array.ConstrainedCopy(buffer, 10, s1, 0, 2);//copy High address
+                    bufferList.CopyTo(10, s1, 0, 2);//copy High address
                     string str3 = System.Text.Encoding.ASCII.GetString(s1);
                     if (Convert.ToInt32(str3, 16) - startAddress > 0)
                     {
@@ -773,6 +785,12 @@ namespace NRF0
                             // 256.
                             datas[startAddress + i] = (bufferList[i]);
                         }
+                        bufferList.RemoveRange(0, dataLen);
+                    }
+                    else
+                    {
+                        // No address range: the whole reply is dropped.
+                        bufferList.RemoveRange(0, 15 + bufferList[14]);
                     }
 
 
@@ -792,7 +810,7 @@ namespace NRF0
                     }
 
                     // Only mode 3 is handled here, matching the "G3#" request sent when the port
-                    // is opened.
+                    // is opened. A reply with another mode digit is dropped.
                     if (mode == 3)
                     {
                         bufferList.CopyTo(5, command_setting_regs, 0, checkSum);// copy to commands_setting_regs[0]
@@ -804,6 +822,10 @@ namespace NRF0
                         bufferList.Clear();
 
                         this.BeginInvoke(new Displaydelegate(this.getMode));
+                    }
+                    else
+                    {
+                        bufferList.Clear();
                     }
 
                 }
@@ -951,6 +973,11 @@ namespace NRF0
 
         private void restoreDefaultSettingsToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (!serialPort1.IsOpen)
+            {
+                MessageBox.Show("Please open the serial port.", "Warning", System.Windows.Forms.MessageBoxButtons.OK);
+                return;
+            }
             serialPort1.DiscardOutBuffer();
             String str = String.Format("L#");
             serialPort1.WriteLine(str);

@@ -17,6 +17,7 @@ namespace NRF0.Tests
         public void Dispose()
         {
             form.Dispose();
+            Window.Unplug("VID_1234&PID_5678");
             if (device != null)
             {
                 device.Dispose();
@@ -51,7 +52,7 @@ namespace NRF0.Tests
 
         void Attach()
         {
-            device = new Device("4 v2.3.4");
+            device = device ?? new Device("4 v2.3.4");
             Window.Show(form);
         }
 
@@ -155,6 +156,11 @@ namespace NRF0.Tests
         [Fact]
         public void RestoreDefaultSettingsShowsTheFactoryValues()
         {
+            Attach();
+            Window.Boxes.Clear();
+            Get<ToolStripMenuItem>("restoreDefaultSettingsToolStripMenuItem").PerformClick();
+            Assert.Equal(new[] { "Warning: Please open the serial port." }, Window.Boxes);
+
             Open();
             Get<NumericUpDown>("constrastUpdown").Value = 50;
             int from = device.Lines().Length;
@@ -177,6 +183,24 @@ namespace NRF0.Tests
             Assert.True(Groups(false));
             Assert.True(Get<Button>("btnOpen").Enabled);
             Assert.Equal(new[] { device.Port }, Get<ComboBox>("serialNameComboBox").Items.Cast<String>());
+        }
+
+        [Fact]
+        public void AnotherUsbDeviceComingOrGoingLeavesTheDevicesPortUsable()
+        {
+            Open();
+
+            Window.Plug("VID_1234&PID_5678", "1", "/dev/other-port");
+            Window.Until(() => false, 3000);
+            Assert.True(PortOpen());
+            Assert.True(Groups(true));
+            Assert.True(Get<Button>("btnClose").Enabled);
+
+            Window.Unplug("VID_1234&PID_5678");
+            Assert.True(Window.Until(() => Status() == "The 2x device Disconnected."));
+            Assert.Equal(new[] { device.Port }, Get<ComboBox>("serialNameComboBox").Items.Cast<String>());
+            Get<Button>("btnOpen").PerformClick();
+            Assert.True(PortOpen());
         }
 
         [Fact]
