@@ -801,7 +801,7 @@ namespace NRF0
                     // Byte 1 is an ASCII digit, so '3' (0x33) gives mode 3. Byte 4 is the number
                     // of register bytes to copy, starting at offset 5.
                     int mode = bufferList[1] - 0x30;
-                    int checkSum = bufferList[4];
+                    int dataLen = bufferList[4];
                     // The reply counts as complete only once 256 bytes are buffered. The break
                     // keeps them for the next event.
                     if (bufferList.Count < 256)
@@ -813,7 +813,7 @@ namespace NRF0
                     // is opened. A reply with another mode digit is dropped.
                     if (mode == 3)
                     {
-                        bufferList.CopyTo(5, command_setting_regs, 0, checkSum);// copy to commands_setting_regs[0]
+                        bufferList.CopyTo(5, command_setting_regs, 0, dataLen);// copy to command_setting_regs[0]
                         // The six version bytes sit at offsets 15 to 20, and getMode shows them as
                         // ASCII.
                         bufferList.CopyTo(15, version, 0, version.Length);
@@ -834,7 +834,7 @@ namespace NRF0
 
                     // In an 'L' reply the length is byte 3 and the data start at offset 4, one
                     // byte earlier than in 'G' and 'T' replies.
-                    int checkSum = bufferList[3];
+                    int dataLen = bufferList[3];
                     if (bufferList.Count < 256)
                     {
                         break;
@@ -844,7 +844,7 @@ namespace NRF0
                     // to 2 fill rgbs_mode_regs, and 3 to 5 fill av_mode_regs.
                     if (command_setting_regs[0] >= 0 && command_setting_regs[0] < 3)
                     {
-                        bufferList.CopyTo(4, rgbs_mode_regs, 0, checkSum);
+                        bufferList.CopyTo(4, rgbs_mode_regs, 0, dataLen);
 
                         bufferList.Clear();
                         this.BeginInvoke(new Displaydelegate(this.updateUI));
@@ -852,7 +852,7 @@ namespace NRF0
                     }
                     else if (command_setting_regs[0] >= 3 && command_setting_regs[0] < 6)
                     {
-                        bufferList.CopyTo(4, av_mode_regs, 0, checkSum);
+                        bufferList.CopyTo(4, av_mode_regs, 0, dataLen);
 
                         bufferList.Clear();
                         this.BeginInvoke(new Displaydelegate(this.updateUI));
@@ -865,7 +865,7 @@ namespace NRF0
 
                     // In a 'T' reply, byte 1 is the mode digit. It picks the bank the same way as
                     // for 'L'.
-                    int checkSum = bufferList[4];
+                    int dataLen = bufferList[4];
                     int mode = bufferList[1] - 0x30;
                     if (bufferList.Count < 256)
                     {
@@ -874,13 +874,13 @@ namespace NRF0
 
                     if (mode >= 0 && mode < 3)
                     {
-                        bufferList.CopyTo(5, rgbs_mode_regs, 0, checkSum);
+                        bufferList.CopyTo(5, rgbs_mode_regs, 0, dataLen);
                         bufferList.Clear();
                         this.BeginInvoke(new Displaydelegate(this.updateUI));
                     }
                     else if (mode >= 3 && mode < 6)
                     {
-                        bufferList.CopyTo(5, av_mode_regs, 0, checkSum);
+                        bufferList.CopyTo(5, av_mode_regs, 0, dataLen);
                         bufferList.Clear();
                         this.BeginInvoke(new Displaydelegate(this.updateUI));
                     }
