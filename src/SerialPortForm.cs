@@ -228,7 +228,6 @@ namespace NRF0
 
         protected override void OnClosing(CancelEventArgs e)
         {
-            Byte[] temps = new Byte[128];
             base.OnClosing(e);
 
             // Buffered bytes in both directions are dropped before the port is closed.
@@ -360,8 +359,7 @@ namespace NRF0
                 datas[0x20] = 0x93;
                 datas[0x23] = 0xEF;
                 datas[0x26] = 0x08;
-                String str = String.Format("S#");
-                serialPort1.WriteLine(str);
+                serialPort1.WriteLine("S#");
             }
             catch (Exception ee)
             {
@@ -371,15 +369,13 @@ namespace NRF0
 
         private void btnSaveConfig_Click(object sender, EventArgs e)
         {
-            Byte[] temps = new Byte[128];
             try
             {
 
                 serialPort1.DiscardOutBuffer();
                 serialPort1.DiscardInBuffer();
 
-                String str = String.Format("S#");
-                serialPort1.WriteLine(str);
+                serialPort1.WriteLine("S#");
                 // Success is reported as soon as WriteLine returns. No reply from the device is
                 // awaited.
                 MessageBox.Show("Save Success!", "Success", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
@@ -392,14 +388,12 @@ namespace NRF0
 
         private void button1_Click(object sender, EventArgs e)
         {
-            String str = String.Format("I00#");
-            serialPort1.WriteLine(str);
+            serialPort1.WriteLine("I00#");
         }
 
         private void button2_Click(object sender, EventArgs e)
         {
-            String str = String.Format("I01#");
-            serialPort1.WriteLine(str);
+            serialPort1.WriteLine("I01#");
         }
 
 
@@ -466,13 +460,11 @@ namespace NRF0
         {
             try
             {
-                uint tmp = 0;
                 if (brightnessUpdown.Value != BrightnessNumerictrackBar.Value)
                 {
                     brightnessUpdown.Value = BrightnessNumerictrackBar.Value;
                 }
-                tmp = (uint)BrightnessNumerictrackBar.Value;
-                String str = String.Format("W{0:X2},{1:x2},{2:x2},{3:x2}#", 0x80, 0x00, 0x0A, tmp);
+                String str = String.Format("W{0:X2},{1:x2},{2:x2},{3:x2}#", 0x80, 0x00, 0x0A, BrightnessNumerictrackBar.Value);
                 serialPort1.WriteLine(str);
             }
             catch (Exception ee)
@@ -613,8 +605,7 @@ namespace NRF0
             {
                 // Sends the same "V#" as btnLEFT_Click. HSRightBtn_Click sends "H#", like
                 // btnRIGHT_Click.
-                String str = String.Format("V#");
-                serialPort1.WriteLine(str);
+                serialPort1.WriteLine("V#");
             }
             catch (Exception ee)
             {
@@ -626,8 +617,7 @@ namespace NRF0
         {
             try
             {
-                String str = String.Format("H#");
-                serialPort1.WriteLine(str);
+                serialPort1.WriteLine("H#");
             }
             catch (Exception ee)
             {
@@ -690,11 +680,11 @@ namespace NRF0
                 // Byte 0x14 packs two fields: bits 0 to 4 are YSFM and bits 5 to 7 are CSFM. For
                 // 0xA5, YSFM is 5 and CSFM is 5. The masks keep CSFM within 7 and YSFM within 31,
                 // which fits the NumericUpDown default maximum of 100.
-                ysfmUpDown.Value = (Byte)(rgbs_mode_regs[0x14] & 0x1F);
+                ysfmUpDown.Value = rgbs_mode_regs[0x14] & 0x1F;
 
-                csfmUpDown.Value = (Byte)(((rgbs_mode_regs[0x14] & 0xE0) >> 5) & 0xFF);
+                csfmUpDown.Value = (rgbs_mode_regs[0x14] & 0xE0) >> 5;
 
-                wysfmUpDown.Value = (Byte)((rgbs_mode_regs[0x17] & 0x1F));
+                wysfmUpDown.Value = rgbs_mode_regs[0x17] & 0x1F;
             }
             else if (command_setting_regs[0] >= 3 && command_setting_regs[0] < 6)
             {
@@ -708,11 +698,11 @@ namespace NRF0
 
                 cbUpDown.Value = av_mode_regs[0x23];
 
-                ysfmUpDown.Value = (Byte)(av_mode_regs[0x14] & 0x1F);
+                ysfmUpDown.Value = av_mode_regs[0x14] & 0x1F;
 
-                csfmUpDown.Value = (Byte)(((av_mode_regs[0x14] & 0xE0) >> 5));
+                csfmUpDown.Value = (av_mode_regs[0x14] & 0xE0) >> 5;
 
-                wysfmUpDown.Value = (Byte)((av_mode_regs[0x17] & 0x1F));
+                wysfmUpDown.Value = av_mode_regs[0x17] & 0x1F;
             }
         }
         /// <summary>
@@ -736,7 +726,7 @@ namespace NRF0
             // nothing is inspected until five bytes are buffered.
             while (bufferList.Count >= 5)
             {
-                if (bufferList[0] == (byte)('R'))
+                if (bufferList[0] == 'R')
                 {
                     Byte[] s1 = new Byte[2];
                     int startAddress;
@@ -762,7 +752,7 @@ namespace NRF0
                         // after it is the data length.
                         while (bufferList.Count > 2)
                         {
-                            if ((bufferList[0] == (byte)('#')) && (bufferList[1] == 10))//remove "#\n"
+                            if ((bufferList[0] == '#') && (bufferList[1] == 10))//remove "#\n"
                             {
                                 bufferList.RemoveAt(0);
                                 bufferList.RemoveAt(0);
@@ -783,7 +773,7 @@ namespace NRF0
                             // With startAddress 0x05 and a length of 3, this fills datas[5],
                             // datas[6] and datas[7]. startAddress plus the length must stay within
                             // 256.
-                            datas[startAddress + i] = (bufferList[i]);
+                            datas[startAddress + i] = bufferList[i];
                         }
                         bufferList.RemoveRange(0, dataLen);
                     }
@@ -796,7 +786,7 @@ namespace NRF0
 
 
                 }
-                else if (bufferList[0] == (byte)('G'))
+                else if (bufferList[0] == 'G')
                 {
                     // Byte 1 is an ASCII digit, so '3' (0x33) gives mode 3. Byte 4 is the number
                     // of register bytes to copy, starting at offset 5.
@@ -829,7 +819,7 @@ namespace NRF0
                     }
 
                 }
-                else if (bufferList[0] == (byte)('L'))
+                else if (bufferList[0] == 'L')
                 {
 
                     // In an 'L' reply the length is byte 3 and the data start at offset 4, one
@@ -859,7 +849,7 @@ namespace NRF0
 
                     }
                 }
-                else if (bufferList[0] == (byte)('T'))
+                else if (bufferList[0] == 'T')
                 {
 
 
@@ -979,8 +969,7 @@ namespace NRF0
                 return;
             }
             serialPort1.DiscardOutBuffer();
-            String str = String.Format("L#");
-            serialPort1.WriteLine(str);
+            serialPort1.WriteLine("L#");
             // This blocks the UI thread for one second after "L#" is sent. The 'L' reply is
             // handled in serialPort1_DataReceived.
             Thread.Sleep(1000);
