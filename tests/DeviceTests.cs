@@ -6,8 +6,8 @@ using Xunit;
 namespace NRF0.Tests
 {
     /// <summary>
-    /// Every job of the main window, against the device stand-in, which starts in mode 4
-    /// (Composite 2X) with its factory image in every mode.
+    /// What each control of the main window does, against the device stand-in, which starts in
+    /// mode 4 (Composite 2X) with its factory image in every mode.
     /// </summary>
     public class DeviceTests : IDisposable
     {
